@@ -245,7 +245,7 @@ namespace SampleMX.DCService {
         
         /// <summary>
         /// Same message shape as CalcDivideArea, but the polygon travels under the element name
-        /// Pnts, so the two cannot share a request element name.
+        /// Pnts instead of DividePolygon.
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://dcws-provider.example/DCWS/CalcArea", RequestNamespace="http://dcws-provider.example/DCWS", ResponseNamespace="http://dcws-provider.example/DCWS", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int CalcArea(Environ Environ, CAParam CAParam, [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)] ref Pnt[] Pnts, ref NWInfo NWInfo) {
